@@ -2,8 +2,10 @@ namespace MellaRia
 {
     using System.Windows.Forms;
 
-    public class Form1 : Form
+    public partial class Form1 : Form
     {
+        private System.ComponentModel.IContainer components = null;
+
         public struct WaveformConfig
         {
             public double DutyCycle;
